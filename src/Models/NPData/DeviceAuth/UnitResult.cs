@@ -1,0 +1,9 @@
+namespace Fenberia.Data.Models.NPData.DeviceAuth
+{
+    /// <summary>
+    /// Empty result for calls whose reply carries no data.
+    /// </summary>
+    public class UnitResult
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fenberia.Data.Models.NPData
+{
+    /// <summary>
+    /// Has no fields; it exists only as a response type.
+    /// </summary>
+    public class InternetCafeChargeModeResult
+    {
+    }
+}

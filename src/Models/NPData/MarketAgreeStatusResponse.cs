@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+
+namespace Fenberia.Data.Models.NPData
+{
+    /// <summary>
+    /// Has no fields; it exists only as a response type.
+    /// </summary>
+    public class MarketAgreeStatusResponse
+    {
+    }
+}
