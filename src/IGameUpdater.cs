@@ -10,7 +10,7 @@ namespace Fenberia.Data
     /// </summary>
     public interface IGameUpdater
     {
-        Models.Games.Game.Game Game { get; set; }
+        Game Game { get; set; }
 
         ///////////////////////////////////////////////////////////////////////
         //// Update staus
@@ -89,7 +89,7 @@ namespace Fenberia.Data
         event System.EventHandler<CommonEventArgs> CommonEvent;
         event System.EventHandler<Models.ErrorData> ErrorDataEvent;
         event System.EventHandler<UpdaterProgressArgs> ProgressChanged;
-        event System.EventHandler<Models.Games.Game.Game> GameInstallCompleted;
+        event System.EventHandler<Game> GameInstallCompleted;
         event System.EventHandler<long> GameInstallerSizeChecked;
         Task FileCheckGameAsync();
 

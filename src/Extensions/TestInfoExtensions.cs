@@ -1,5 +1,3 @@
-using Fenberia.Data.Models.Web.Servers;
-
 namespace Fenberia.Data.Extensions
 {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Reflection;
 using Fenberia.Data.Models.Attributes;
-using Fenberia.Data.Models.Generic;
 
 namespace Fenberia.Data.Models.NPData
 {

@@ -45,7 +45,7 @@ namespace Fenberia.Data.Models.XmlGames
         public string HelpUri { get; set; }
 
         [XmlAttribute("PlayncUri")]
-        public string PlayncUri { get; set; }
+        public string WelvelioUri { get; set; }
 
         [XmlAttribute("OpenBetaEventUri")]
         public string OpenBetaEventUri { get; set; }
