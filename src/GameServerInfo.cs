@@ -1,8 +1,8 @@
 namespace Fenberia.Data
 {
     /// <summary>
-    /// Holds the server parameters given through SetGameServerInfo. GetGameServerInfo does not read
-    /// them and always returns null.
+    /// Holds the server parameters given through SetGameServerInfo. GetGameServerInfo gives them back
+    /// as one start argument.
     /// </summary>
     public class GameServerInfo
     {
@@ -18,8 +18,8 @@ namespace Fenberia.Data
         }
 
         /// <summary>
-        /// This always returns null, whatever SetGameServerInfo stored.
+        /// "{paramName} {ip}:{port}", e.g. "-server 10.20.30.40:7001"; null while no server IP is stored.
         /// </summary>
-        public string GetGameServerInfo() => null;
+        public string GetGameServerInfo() => _GameServerIp == null ? null : $"{_ParamName} {_GameServerIp}:{_GameServerPort}";
     }
 }
