@@ -315,10 +315,9 @@ namespace Fenberia.Data
             var newList = new List<ThirdPartyServiceProvider>();
             foreach (var third in thirdPartyList)
             {
-                // Checks for the provider argument, not the current item's name: entries are
-                // copied until one named provider has been added, and all later entries are
+                // Keeps the first entry of each provider; later entries of the same provider are
                 // skipped.
-                if(newList.FirstOrDefault(x=> x.Name == provider) == null)
+                if(newList.FirstOrDefault(x=> x.Name == third.Provider) == null)
                 {
                     var parsed = new ThirdPartyServiceProvider(third.Provider, third.UriRegexList);
 

@@ -189,7 +189,12 @@ namespace Fenberia.Data
         public GameRegion SelectedGameRegion
         {
             get => _SelectedGameRegion;
-            set => Set(() => SelectedGameRegion, ref _SelectedGameRegion , value);
+            set
+            {
+                // The region's own GameAppId may change AppId.
+                if (Set(() => SelectedGameRegion, ref _SelectedGameRegion , value))
+                    RaisePropertyChanged(() => AppId);
+            }
         }
 
         private List<GameRegion> _GameRegions;

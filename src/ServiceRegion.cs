@@ -28,13 +28,12 @@ namespace Fenberia.Data
         #region Operator Overloading
 
         /// <summary>
-        /// Unlike Equals, both operators throw if either side is null. Null checks must use
-        /// ReferenceEquals or "is null", not == or !=.
+        /// Null equals only null, so x == null reports a missing region.
         /// </summary>
         public static bool operator == (ServiceRegion left, ServiceRegion right)
         {
             if(ReferenceEquals(left, null) || ReferenceEquals(right, null))
-                throw new NullReferenceException();
+                return ReferenceEquals(left, right);
 
             return left.Id == right.Id;
         }
@@ -42,7 +41,7 @@ namespace Fenberia.Data
         public static bool operator !=(ServiceRegion left, ServiceRegion right)
         {
             if (ReferenceEquals(left, null) || ReferenceEquals(right, null))
-                throw new NullReferenceException();
+                return !ReferenceEquals(left, right);
 
             return left.Id != right.Id;
         }
@@ -74,6 +73,8 @@ namespace Fenberia.Data
 
             return Equals((ServiceRegion)obj);
         }
+
+        public override int GetHashCode() => Id;
 
         #endregion
     }

@@ -15,9 +15,9 @@ namespace Fenberia.Data.Extensions
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
         {
-            // Only a token whose text is exactly "1" reads as true, so JSON true (text "True") and
-            // "0" read as false.
-            return reader.Value.ToString() == "1";
+            // A token whose text is exactly "1", or JSON true, reads as true; "0", false and null
+            // read as false.
+            return reader.Value is bool value ? value : reader.Value?.ToString() == "1";
         }
 
         public override bool CanConvert(Type objectType)

@@ -34,7 +34,7 @@ namespace Fenberia.Data.Models
     public class GameRegionGeolocationInventory
     {
         private static readonly object SyncObj = new object();
-        private static GameRegionGeolocationInventory _Instance;
+        private static volatile GameRegionGeolocationInventory _Instance;
 
         /// <summary>
         /// Keyed by CountryCode with the default comparer, so lookups are case-sensitive: "us" does
@@ -51,13 +51,14 @@ namespace Fenberia.Data.Models
                 if (_Instance == null)
                 {
                     // The second null check inside the lock stops two threads that both saw null
-                    // from each building an instance.
+                    // from each building an instance. The instance is published only once filled.
                     lock (SyncObj)
                     {
                         if (_Instance == null)
                         {
-                            _Instance = new GameRegionGeolocationInventory();
-                            Initialize(_Instance);
+                            var instance = new GameRegionGeolocationInventory();
+                            Initialize(instance);
+                            _Instance = instance;
                         }
                     }
                 }

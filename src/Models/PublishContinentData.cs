@@ -10,15 +10,14 @@ namespace Fenberia.Data.Models
         public string Name { get; set; }
 
         /// <summary>
-        /// Only Id is compared. If either side is null, both == and != return false, so test null
-        /// with (object)x == null. Equals and GetHashCode are not overridden, so collections use
-        /// reference equality.
+        /// Only Id is compared. Null equals only null. Equals and GetHashCode are not overridden,
+        /// so collections use reference equality.
         /// </summary>
         public static bool operator ==(PublishContinentData left, PublishContinentData right)
         {
             if (((object)left == null) || ((object)right == null))
             {
-                return false;
+                return (object)left == (object)right;
             }
             return (left.Id == right.Id);
         }
@@ -27,7 +26,7 @@ namespace Fenberia.Data.Models
         {
             if (((object)left == null) || ((object)right == null))
             {
-                return false;
+                return (object)left != (object)right;
             }
             return (left.Id != right.Id);
         }

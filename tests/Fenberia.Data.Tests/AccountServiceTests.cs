@@ -1,6 +1,7 @@
 using System;
 using System.Xml;
 using Fenberia.Data.Consts;
+using Fenberia.Data.Enums;
 using Fenberia.Data.Models;
 using Fenberia.Data.Models.NPData;
 using Newtonsoft.Json;
@@ -42,6 +43,16 @@ namespace Fenberia.Data.Tests
             Assert.Contains(@"""need_realname_check"":0", JsonConvert.SerializeObject(new MarketAgreementByParentRequest()));
             Assert.True(JsonConvert.DeserializeObject<MarketAgreementByParentRequest>(@"{""need_realname_check"":1}").RequireRealName);
             Assert.False(JsonConvert.DeserializeObject<MarketAgreementByParentRequest>(@"{""need_realname_check"":0}").RequireRealName);
+        }
+
+        [Fact]
+        public void PublishContinentData_ComparesByIdAndNull()
+        {
+            var na = new PublishContinentData { Id = PublishContinent.NA };
+
+            Assert.True(na == new PublishContinentData { Id = PublishContinent.NA });
+            Assert.True(na != null);
+            Assert.True((PublishContinentData)null == null);
         }
 
         [Fact]

@@ -99,7 +99,7 @@ namespace Fenberia.Data.Tests
 
             game.SelectedGameRegion = new GameRegion();
 
-            Assert.Equal(new[] { nameof(GameInfo.SelectedGameRegion) }, changed);
+            Assert.Equal(new[] { nameof(GameInfo.SelectedGameRegion), nameof(GameInfo.AppId) }, changed);
         }
 
         [Fact]

@@ -39,6 +39,9 @@ namespace Fenberia.Data.Tests
             Assert.True(copy == ServiceRegions.NCW);
             Assert.False(copy.Equals(ServiceRegions.NCS));
             Assert.False(copy.Equals(null));
+            Assert.True(copy != null);
+            Assert.True(ServiceRegions.FindById(3) == null);
+            Assert.Single(new[] { copy, ServiceRegions.NCW }.Distinct());
         }
 
         [Theory]

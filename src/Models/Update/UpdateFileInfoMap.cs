@@ -22,6 +22,7 @@ namespace Fenberia.Data.Models.Update
 		{
 			// Compares the whole pair, including the list reference, so adding the same key with
 			// another list still throws.
+			item = new KeyValuePair<int, List<UpdateFileInfo>>(GetValidKey(item.Key), item.Value);
 			if (_UpdateInfoMap.Contains(item) == false)
 				_UpdateInfoMap.Add(item);
         }
