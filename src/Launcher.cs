@@ -1,70 +1,57 @@
+using System.Collections.Generic;
+using Fenberia.Data.AppLanguages;
+
 namespace Fenberia.Data
 {
-    using Annotations;
-    using Enums;
-    using System.Collections.Generic;
-
     /// <summary>
-    /// Plain holder for the MPlayer agent links copied from the catalog's launcher section.
+    /// Launcher-level settings. The constructor fixes the service region and loads that region's
+    /// supported launcher languages through AddLanguage.
     /// </summary>
-    public class MPlayerAgent
+    public class Launcher : Game
     {
-        public string ServiceInfoUri { get; set; }
-
-        public string MaintenanceUri { get; set; }
-
-        public string PlayStoreImageUri { get; set; }
-
-        public string AppStoreImageUri { get; set; }
-
-        public string PlayStoreUri { get; set; }
-
-        public string AppStoreUri { get; set; }
-
-        public string QRCodeUri { get; set; }
-    }
-
-
-    public class ThirdPartyServiceProvider
-    {
-        /// <summary>
-        /// Both arguments are stored as given; the list is shared with the caller.
-        /// </summary>
-        public ThirdPartyServiceProvider(
-            [NotNull] ThirdPartyServiceProviders providerName,
-            [NotNull] List<string> uriRegexList)
+        public Launcher(ServiceRegion serviceRegion)
         {
-            Name = providerName;
-            UriRegexList = uriRegexList;
+            ServiceRegion = serviceRegion;
+
+            // AddLanguage throws on a duplicate Code, so this list must not contain two languages
+            // with the same Code, or construction fails.
+            foreach (var lang in AppLanguages.AppLanguages.GetSupportedLauncherLanguages(serviceRegion))
+                AddLanguage(lang);
         }
 
-        public ThirdPartyServiceProviders Name { get; }
+        public string LoginWebUri { get; set; }
+        public string LoginWebAppId { get; set; }
+        public string AccountWebUri { get; set; }
+        public string HelpUri { get; set; }
+        public Login Login { get; set; }
+        public ExternalAuthentication ExternalAuthentication { get; set; }
+        public Profile Profile { get; set; }
 
-        public List<string> UriRegexList { get; }
-    }
+        public string WelvelioUri { get; set; }
+        public string OpenBetaEventUri { get; set; }
 
-    /// <summary>
-    /// Each UriInfo here is always created by GetSecondaryAuths, even when the XML omits that link.
-    /// </summary>
-    public class AuthInfo
-    {
-        public SecondaryAuthType Type { get; set; }
-        public UriInfo Register { get; set; }
-        public UriInfo Unregister { get; set; }
-        public UriInfo Guide { get; set; }
-        public UriInfo BackupAuth { get; set; }
-    }
+        public string BuffToonUri { get; set; }
 
-    public class SecondaryAuthentication
-    {
-        public UriInfo Title { get; set; }
-        public IEnumerable<AuthInfo> AuthInfos { get; set; }
-    }
+        public string TeenServiceGamePlayTimeUri { get; set; }
 
-    public class UriInfo
-    {
-        public string Uri { get; set; }
+        public string DownloadPageUri { get; set; }
+        public string OverrideCss { get; set; }
+        public List<string> SsoDomains { get; set; }
+        public MPlayerAgent MPlayerAgent { get; set; }
 
-        public bool IsExternal { get; set; }
+        public SecondaryAuthentication SecondaryAuth { get; set; }
+
+        public List<ThirdPartyServiceProvider> ThirdPartyServiceProviders { get; set; }
+
+        public string ThirdPartyWebUri { get; set; }
+        public string SignUpProcessUri { get; set; }
+
+        /// <summary>
+        /// This AppId is a plain auto-property. It does not apply any region override.
+        /// </summary>
+        public string AppId { get; set; }
+
+        public string MaintenanceServiceUri { get; set; }
+        public string OpenSourceLicenseUri { get; set; }
     }
 }
