@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Fenberia.Data.Enums;
 
 namespace Fenberia.Data.Consts
 {
@@ -14,16 +15,16 @@ namespace Fenberia.Data.Consts
         /// </summary>
         private static readonly IDictionary<int, int> _ErrorConverter = new Dictionary<int, int>()
         {
-            {(int) Win32Error.ERROR_OUTOFMEMORY, 2},
-            {(int) Win32Error.ERROR_HANDLE_DISK_FULL, 13},
-            {(int) Win32Error.ERROR_DISK_FULL, 13},
-            {(int) Win32Error.ERROR_CANNOT_MAKE, 14},
-            {(int) Win32Error.ERROR_OPEN_FAILED, 15},
-            {(int) Win32Error.ERROR_TOO_MANY_OPEN_FILES, 15},
-            {(int) Win32Error.ERROR_WRITE_FAULT, 17},
-            {(int) Win32Error.ERROR_READ_FAULT, 16},
-            {(int) Win32Error.ERROR_FILE_NOT_FOUND, 21},
-            {(int) Win32Error.ERROR_PATH_NOT_FOUND, 21}
+            {(int) Win32Error.ERROR_OUTOFMEMORY, (int) NCUpdaterError.NC_UPDATER_ERROR_NOT_ENOUGH_MEMORY},
+            {(int) Win32Error.ERROR_HANDLE_DISK_FULL, (int) NCUpdaterError.NC_UPDATER_ERROR_DISK_FULL},
+            {(int) Win32Error.ERROR_DISK_FULL, (int) NCUpdaterError.NC_UPDATER_ERROR_DISK_FULL},
+            {(int) Win32Error.ERROR_CANNOT_MAKE, (int) NCUpdaterError.NC_UPDATER_ERROR_CREATE_FILE},
+            {(int) Win32Error.ERROR_OPEN_FAILED, (int) NCUpdaterError.NC_UPDATER_ERROR_OPEN_FILE},
+            {(int) Win32Error.ERROR_TOO_MANY_OPEN_FILES, (int) NCUpdaterError.NC_UPDATER_ERROR_OPEN_FILE},
+            {(int) Win32Error.ERROR_WRITE_FAULT, (int) NCUpdaterError.NC_UPDATER_ERROR_WRITE_FILE},
+            {(int) Win32Error.ERROR_READ_FAULT, (int) NCUpdaterError.NC_UPDATER_ERROR_READ_FILE},
+            {(int) Win32Error.ERROR_FILE_NOT_FOUND, (int) NCUpdaterError.NC_UPDATER_ERROR_NOT_FOUND},
+            {(int) Win32Error.ERROR_PATH_NOT_FOUND, (int) NCUpdaterError.NC_UPDATER_ERROR_NOT_FOUND}
         };
 
         public enum Win32Error
