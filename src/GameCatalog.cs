@@ -70,14 +70,14 @@ namespace Fenberia.Data
                 Title = xmlGame.Title,
             };
 
-            createdGame.GameServerName = xmlGame.GameServerName == string.Empty ? string.Empty : xmlGame.GameServerName;
+            createdGame.GameServerName = xmlGame.GameServerName;
             createdGame.ResourceId = xmlGame.ResourceId;
             createdGame.DownloadFolder = xmlGame.DownloadFolder;
             createdGame.GameId = xmlGame.GameId;
             createdGame.UpdateServerAddress = xmlGame.UpdateServerAddress;
             createdGame.AppId = xmlGame.AppId;
             createdGame.AppGroupId = xmlGame.AppGroupId;
-            createdGame.MenuItems = ConvertPatternToString(xmlGame.Menu);
+            createdGame.MenuItems = ConvertMenuItems(xmlGame.Menu);
             // A missing value defaults to "0".
             createdGame.AllowMultiClient = xmlGame.AllowMultiClient ?? "0";
             // Only the exact lowercase text "true" enables the overlay; "True" or "1" leave it
@@ -105,8 +105,8 @@ namespace Fenberia.Data
                     new BusinessModel()
                     {
                         BusinessModelKind = xmlGame.BusinessModel.BusinessModelKind.ToLower() == "paytoplay" ? BusinessModelKind.PayToPlay : BusinessModelKind.FreeToPlay,
-                        AppGroupCode = xmlGame.BusinessModel.AppGroupCode != null ? xmlGame.BusinessModel.AppGroupCode : string.Empty,
-                        PurchaseUri = xmlGame.BusinessModel.PurchaseUri != null ? xmlGame.BusinessModel.PurchaseUri : string.Empty
+                        AppGroupCode = xmlGame.BusinessModel.AppGroupCode ?? string.Empty,
+                        PurchaseUri = xmlGame.BusinessModel.PurchaseUri ?? string.Empty
                     };
             createdGame.IsRepresentative = xmlGame.IsRepresentative;
             createdGame.WebContentFilters = xmlGame.WebContentFilters;
@@ -141,7 +141,7 @@ namespace Fenberia.Data
             throw new InvalidEnumArgumentException($"{source}에 맞는 enum 값이 없습니다.");
         }
 
-        private List<MenuItem> ConvertPatternToString(List<Models.XmlGames.MenuItem> menus)
+        private List<MenuItem> ConvertMenuItems(List<Models.XmlGames.MenuItem> menus)
         {
             var menuItems = new List<MenuItem>();
 
@@ -287,7 +287,7 @@ namespace Fenberia.Data
                             MaintenanceUri = games.Launcher.MPlayerAgent.MaintenanceUri
                         },
                         SecondaryAuth = GetSecondaryAuths(games.Launcher.SecondaryAuthentication),
-                        ThirdPartyServiceProviders = GetThirdPartyUriRegexList(games.Launcher.ThirdPartyServiceProviders, ThirdPartyServiceProviders.BuffToon)
+                        ThirdPartyServiceProviders = GetThirdPartyUriRegexList(games.Launcher.ThirdPartyServiceProviders)
                     };
                 }
             }
@@ -305,7 +305,7 @@ namespace Fenberia.Data
         /// <summary>
         /// Returns null, not an empty list, when the XML has no providers.
         /// </summary>
-        private List<ThirdPartyServiceProvider> GetThirdPartyUriRegexList(List<Models.XmlGames.ThirdPartyServiceProvider> thirdPartyList, ThirdPartyServiceProviders provider)
+        private List<ThirdPartyServiceProvider> GetThirdPartyUriRegexList(List<Models.XmlGames.ThirdPartyServiceProvider> thirdPartyList)
         {
             if (thirdPartyList == null)
             {
@@ -319,9 +319,7 @@ namespace Fenberia.Data
                 // skipped.
                 if(newList.FirstOrDefault(x=> x.Name == third.Provider) == null)
                 {
-                    var parsed = new ThirdPartyServiceProvider(third.Provider, third.UriRegexList);
-
-                    newList.Add(parsed);
+                    newList.Add(new ThirdPartyServiceProvider(third.Provider, third.UriRegexList));
                 }
             }
 
@@ -379,8 +377,7 @@ namespace Fenberia.Data
         }
 
         /// <summary>
-        /// Overload chosen by argument type; it wraps each pattern's Value and throws on a null
-        /// list.
+        /// Wraps each pattern's Value; throws on a null list.
         /// </summary>
         private List<Pattern> ConvertPatternToString(List<Models.XmlGames.Pattern> patterns)
         {
