@@ -15,10 +15,10 @@ namespace Fenberia.Data
             {
                 return;
             }
-            var isExistingGame = games.FirstOrDefault(x => x.GameId == game.GameId);
-            if (isExistingGame != null)
+            var existingGame = games.FirstOrDefault(x => x.GameId == game.GameId);
+            if (existingGame != null)
             {
-                int index = games.IndexOf(isExistingGame);
+                int index = games.IndexOf(existingGame);
                 games[index] = game;
             }
             else
