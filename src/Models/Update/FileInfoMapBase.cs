@@ -14,8 +14,7 @@ namespace Fenberia.Data.Models.Update
 
         protected FileInfoMapBase()
         {
-            var comparer = StringComparer.OrdinalIgnoreCase;
-            _FileInfoMap = new Dictionary<string, T>(comparer);
+            _FileInfoMap = new Dictionary<string, T>(StringComparer.OrdinalIgnoreCase);
         }
 
         public FileInfoMapError Find(string key, out T info)

@@ -12,10 +12,10 @@ namespace Fenberia.Data.Models.Update
     {
         public override FileInfoMapError ParseInfoMap(string fileInfoMapPath)
         {
-            if (!System.IO.File.Exists(fileInfoMapPath))
+            if (!File.Exists(fileInfoMapPath))
                 return FileInfoMapError.ERROR_FILE_INFO_MAP_FILE_NOT_EXIST;
 
-            System.Collections.Generic.List<string> fileInfos;
+            List<string> fileInfos;
             try
             {
                 var fileInfoMap = new System.IO.FileInfo(fileInfoMapPath);
@@ -25,14 +25,14 @@ namespace Fenberia.Data.Models.Update
                     return FileInfoMapError.ERROR_FILE_INFO_MAP_PARSE;
                 }
             }
-            catch (System.Exception ex)
+            catch (Exception ex)
             {
                 NCLog.Logger.Instance.Error(ex);
                 return FileInfoMapError.ERROR_FILE_INFO_MAP_PARSE;
             }
 
-            fileInfos = System.Linq.Enumerable.ToList(System.IO.File.ReadAllLines(fileInfoMapPath));
-            fileInfos.RemoveAll(System.String.IsNullOrEmpty);
+            fileInfos = File.ReadAllLines(fileInfoMapPath).ToList();
+            fileInfos.RemoveAll(string.IsNullOrEmpty);
             try
             {
                 for (var i = 0; i < fileInfos.Count; i++)
@@ -53,9 +53,9 @@ namespace Fenberia.Data.Models.Update
                             var length = fileName.LastIndexOf(ext) - index;
                             var key = fileName.Substring(index, length);
                             fileInfo.FileName = fileName;
-                            fileInfo.FileSize = System.Convert.ToInt64(line?.Split(':')[1]);
+                            fileInfo.FileSize = Convert.ToInt64(line?.Split(':')[1]);
                             fileInfo.FileHash = line?.Split(':')[2];
-                            fileInfo.UpdateType = (UpdateFileLevel)System.Convert.ToInt32(line?.Split(':')[3], null);
+                            fileInfo.UpdateType = (UpdateFileLevel)Convert.ToInt32(line?.Split(':')[3], null);
                             fileInfo.FileSeparatedCount = 1;
                             // A zip entry counts as a single file with no parts.
                             if (ext.Contains("zip"))    //zip 이면 zip 파일 분할 없음.
@@ -89,13 +89,12 @@ namespace Fenberia.Data.Models.Update
                                         --i;
                                         break;
                                     }
-                                    var child = new PatchInfo();
-                                    child.FileName = childFileName;
-                                    child.FileSize = System.Convert.ToInt64(line?.Split(':')[1]);
-                                    child.FileHash = line?.Split(':')[2];
-                                    child.UpdateType = (UpdateFileLevel)System.Convert.ToInt32(line?.Split(':')[3], null);
-                                    child.FileSeparatedCount = 1;
-                                    childFileInfo = child;
+                                    childFileInfo = new PatchInfo();
+                                    childFileInfo.FileName = childFileName;
+                                    childFileInfo.FileSize = Convert.ToInt64(line?.Split(':')[1]);
+                                    childFileInfo.FileHash = line?.Split(':')[2];
+                                    childFileInfo.UpdateType = (UpdateFileLevel)Convert.ToInt32(line?.Split(':')[3], null);
+                                    childFileInfo.FileSeparatedCount = 1;
                                     fileInfo.ChildFileList.Add(childFileInfo);
                                     // Example: parts of 100 and 40 give a total of 140 and a count
                                     // of 2.
@@ -111,7 +110,7 @@ namespace Fenberia.Data.Models.Update
 
                 }
             }
-            catch (System.Exception)
+            catch (Exception)
             {
                 return FileInfoMapError.ERROR_FILE_INFO_MAP_PARSE;
             }
@@ -124,7 +123,7 @@ namespace Fenberia.Data.Models.Update
         /// </summary>
         private string GetCompareKey(string path)
         {
-            return System.IO.Path.Combine(System.IO.Path.GetDirectoryName(path),System.IO.Path.GetFileNameWithoutExtension(path));
+            return Path.Combine(Path.GetDirectoryName(path),Path.GetFileNameWithoutExtension(path));
         }
     }
 }

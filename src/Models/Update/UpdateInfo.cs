@@ -29,7 +29,7 @@ namespace Fenberia.Data.Models.Update
 
         public List<UpdateFileInfo> GetRecoverList()
         {
-            return RecoverFileMap.Select(x => { return x.Value; }).ToList();
+            return RecoverFileMap.Select(x => x.Value).ToList();
         }
 
         /// <summary>
