@@ -118,7 +118,7 @@ namespace Fenberia.Data.Models.NPData
 
     public class TokenRequest
     {
-        [Newtonsoft.Json.JsonProperty("app_id")]
+        [JsonProperty("app_id")]
         public string AppId { get; set; }
 
         [JsonProperty("session_id")]
@@ -127,10 +127,10 @@ namespace Fenberia.Data.Models.NPData
 
     public class TokenResult
     {
-        [Newtonsoft.Json.JsonProperty(PropertyName = "authn_token")]
+        [JsonProperty(PropertyName = "authn_token")]
         public string AuthnToken { get; set; }
 
-        [Newtonsoft.Json.JsonProperty(PropertyName = "session_id")]
+        [JsonProperty(PropertyName = "session_id")]
         public string SessionId { get; set; }
     }
 

@@ -13,7 +13,7 @@ namespace Fenberia.Data.Models.NcStreamer
 
         public string Name { get; set; }
         public string NameForNCTV { get; set; }
-        public System.Collections.Generic.List<NCStreamerPrivacy> Privacies { get; set; }
+        public List<NCStreamerPrivacy> Privacies { get; set; }
 
         /// <summary>
         /// Falls back to "public" when Privacies is null, when no key matches, or when the matched

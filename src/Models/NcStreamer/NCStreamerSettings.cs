@@ -10,7 +10,7 @@ namespace Fenberia.Data.Models.NcStreamer
     {
         public string ExePath { get; set; }
         public string Locale { get; set; }
-        public System.Collections.Generic.List<NCStreamerSource> Sources { get; set; }
-        public System.Collections.Generic.List<NCStreamerProvider> Providers { get; set; }
+        public List<NCStreamerSource> Sources { get; set; }
+        public List<NCStreamerProvider> Providers { get; set; }
     }
 }
